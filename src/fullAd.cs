@@ -47,4 +47,12 @@ public class fullAd : MonoBehaviour
     {
         
     }
+
+    void OnDestroy()
+    {
+        if (reklamObjesi != null)
+        {
+            reklamObjesi.Destroy();
+        }
+    }
 }
